@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Bala : MonoBehaviour
+{
+    public float Velocidade = 25;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ControlaArma : MonoBehaviour
+{
+    public GameObject Bala = default;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ControlaCamera : MonoBehaviour
+{
+    public GameObject Jogador = null;
+}

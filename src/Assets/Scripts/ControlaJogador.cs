@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ControlaJogador : MonoBehaviour
+{
+    public float Velocidade = 5;
+    public LayerMask MascaraChao = default;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class GeradorDeZumbis : MonoBehaviour
+{
+    public GameObject Zumbi = null;
+    public float TempoGerarZumbi = 1.5f;
+}
