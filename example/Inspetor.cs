@@ -8,7 +8,7 @@ public class Inspetor
     {
         foreach (Type tipo in typeof(Inspetor).Assembly.GetTypes())
         {
-            if (tipo.IsSubclassOf(typeof(MonoBehaviour)))
+            if (tipo.IsSubclassOf(typeof(MonoBehaviour)) && !tipo.IsAbstract && !tipo.ContainsGenericParameters)
             {
                 object script = Activator.CreateInstance(tipo);
                 foreach (var campo in tipo.GetFields())
